@@ -9,13 +9,14 @@ public static class Host {
         BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
         typeof(player).GetMethod("Start", own).Invoke(p, null);
         Console.WriteLine("freezeRotation: " + p.frozen.freezeRotation);
+        MethodInfo update = typeof(player).GetMethod("Update", own);
         // one frame an argument
         foreach (string frame in frames) {
             Input.held.Clear();
             foreach (string key in frame.Split('+')) {
                 Input.held.Add(Enum.Parse<KeyCode>(key));
             }
-            typeof(player).GetMethod("Update", own).Invoke(p, null);
+            update.Invoke(p, null);
             Vector3 at = p.character.transform.position;
             Console.WriteLine($"{at.x} {at.y} {at.z} {p.nope.text}".TrimEnd());
         }
