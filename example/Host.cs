@@ -10,12 +10,9 @@ public static class Host {
         typeof(player).GetMethod("Start", own).Invoke(p, null);
         Console.WriteLine("freezeRotation: " + p.frozen.freezeRotation);
         MethodInfo update = typeof(player).GetMethod("Update", own);
-        // one frame an argument
         foreach (string frame in frames) {
-            Input.held.Clear();
-            foreach (string key in frame.Split('+')) {
-                Input.held.Add(Enum.Parse<KeyCode>(key));
-            }
+            Input.last = Input.held;
+            Input.held = new(Array.ConvertAll(frame.Split('+'), Enum.Parse<KeyCode>));
             update.Invoke(p, null);
             Vector3 at = p.character.transform.position;
             Console.WriteLine($"{at.x} {at.y} {at.z} {p.nope.text}".TrimEnd());

@@ -14,9 +14,10 @@ namespace UnityEngine {
     public enum KeyCode { M, RightArrow, LeftArrow, UpArrow, DownArrow, Space, Z, X, C }
 
     public static class Input {
-        // keys held this frame, filled by the host
-        public static HashSet<KeyCode> held = new HashSet<KeyCode>();
+        // keys held this frame and the last, filled by the host
+        public static HashSet<KeyCode> held = new HashSet<KeyCode>(), last;
         public static bool GetKey(KeyCode key) { return held.Contains(key); }
+        public static bool GetKeyDown(KeyCode key) { return GetKey(key) && !last.Contains(key); }
     }
 }
 

@@ -46,7 +46,7 @@ public partial class player : MonoBehaviour {
         }
 
         // jump space bar
-        if (Input.GetKey(KeyCode.Space)) {
+        if (Input.GetKeyDown(KeyCode.Space)) {
             nope.text = "JUMPING";
             Vector3 Position = character.transform.position;
             Position.y += jump;
